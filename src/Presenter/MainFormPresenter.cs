@@ -91,8 +91,8 @@ namespace CDRViewer.Presenter
             string ImgPath = null;
             try
             {
-                // This is null when DoWork failed, and reading the image then throws and is
-                // logged.
+                // This is null when DoWork failed; the form is then handed no bytes and shows its
+                // placeholder image.
                 ImgPath = e.Result as string;
                                               
                 if (eveOnProcess != null)
@@ -104,7 +104,7 @@ namespace CDRViewer.Presenter
                 CommonMessageClass.OriginalImg_Height = 0;
 
                 if (eveOndisplayImage != null)
-                    eveOndisplayImage(File.ReadAllBytes(ImgPath));
+                    eveOndisplayImage(ImgPath == null ? null : File.ReadAllBytes(ImgPath));
 
                 CommonMessageClass.IsReadingData = false;
 
