@@ -140,12 +140,14 @@ namespace CDRViewer.Classes
         private void SetScrollBar(ScrollBar p_ScrollBar, bool p_Show, int p_Content, int p_View)
         {
             int l_MaxValue = p_Show ? p_Content - p_View : 0;
+            int l_LargeChange = Math.Max(1, p_View);
             p_ScrollBar.Minimum = 0;
             p_ScrollBar.Value = Math.Min(p_ScrollBar.Value, l_MaxValue);
-            p_ScrollBar.LargeChange = Math.Max(1, p_View);
+            // The largest value a user can scroll to is Maximum - LargeChange + 1. Maximum is set
+            // first, as a scroll bar limits LargeChange to its range.
+            p_ScrollBar.Maximum = l_MaxValue + l_LargeChange - 1;
+            p_ScrollBar.LargeChange = l_LargeChange;
             p_ScrollBar.SmallChange = Math.Max(1, p_View / 10);
-            // The largest value a user can scroll to is Maximum - LargeChange + 1.
-            p_ScrollBar.Maximum = l_MaxValue + p_ScrollBar.LargeChange - 1;
             p_ScrollBar.Visible = p_Show;
         }
 
