@@ -1,32 +1,123 @@
-using System; using System.IO; using System.IO.Compression; using System.Linq; using System.Windows.Forms; using System.Drawing; using Xunit;
+using System; using System.Collections.Generic; using System.IO; using System.IO.Compression; using System.Linq; using System.Reflection; using System.Windows.Forms; using System.Drawing; using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 public class MainFormTests {
   static void Pump(Func<bool> c, int ms=10000){ var end=DateTime.Now.AddMilliseconds(ms); while(!c() && DateTime.Now<end){ Application.DoEvents(); System.Threading.Thread.Sleep(20);} }
-  [Fact] public void FolderScanListsCdrFilesPreviewsAndZooms() {
-    var dir = Path.Combine(Path.GetTempPath(), "cdrtest" + Guid.NewGuid().ToString("N").Substring(0,6)); Directory.CreateDirectory(dir);
-    for (int i=0;i<3;i++){ using (var z = ZipFile.Open(Path.Combine(dir, "d"+i+".cdr"), ZipArchiveMode.Create)) { var e = z.CreateEntry("previews/thumbnail.png"); using (var s=e.Open()) using (var b=new Bitmap(100+i*100,80)) b.Save(s, System.Drawing.Imaging.ImageFormat.Png);} }
+  static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic|BindingFlags.Instance).GetValue(o);
+  static void Key(Form f, Keys keys) => f.GetType().GetMethod("ProcessCmdKey", BindingFlags.NonPublic|BindingFlags.Instance).Invoke(f, new object[] { new Message(), keys });
+  static DataGridViewCell Select(CDRViewer.MainForm f, string name) => f.SysCdrDataGridView.CurrentCell = f.SysCdrDataGridView.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == name).Cells[0];
+  // Answers every alert or About box with the given result and keeps "title: text" of each.
+  static List<string> Dialogs(Func<DialogResult> answer) {
+    var seen = new List<string>(); var t = new Timer { Interval = 100 };
+    t.Tick += (s, e) => { foreach (var d in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !(x is CDRViewer.View.Processing)).ToList()) {
+      var m = d.GetType().GetField("msgbox_text", BindingFlags.NonPublic|BindingFlags.Instance);
+      seen.Add(d.Text + ": " + (m != null ? m.GetValue(d) : string.Join(" ", d.Controls.OfType<Label>().Select(l => l.Text)))); d.DialogResult = answer(); } };
+    t.Start(); return seen;
+  }
+  // Makes a folder of three zipped .cdr files with previews (600x400, 200x80, 300x80), a text file, a 3000-byte
+  // .cdr that is no zip and an empty sub-folder, opens the form, picks the folder in the tree and runs the body.
+  static readonly Dictionary<string, Size> Previews = new Dictionary<string, Size> { {"d0.cdr", new Size(600, 400)}, {"d1.cdr", new Size(200, 80)}, {"d2.cdr", new Size(300, 80)}, {"bad.cdr", CDRViewer.Properties.Resources.no_preview_available_new.Size} };
+  static void Scanned(Action<CDRViewer.MainForm, string> body, Action<CDRViewer.MainForm> beforeScan = null) {
+    var dir = Path.Combine(Path.GetTempPath(), "cdrtest" + Guid.NewGuid().ToString("N").Substring(0,6)); Directory.CreateDirectory(Path.Combine(dir, "empty"));
+    for (int i=0;i<3;i++){ using (var z = ZipFile.Open(Path.Combine(dir, "d"+i+".cdr"), ZipArchiveMode.Create)) { var e = z.CreateEntry("previews/thumbnail.png"); using (var s=e.Open()) using (var b=new Bitmap(Previews["d"+i+".cdr"].Width, Previews["d"+i+".cdr"].Height)) b.Save(s, System.Drawing.Imaging.ImageFormat.Png);} }
     File.WriteAllText(Path.Combine(dir,"x.txt"),"no");
-    File.WriteAllText(Path.Combine(dir,"bad.cdr"),"not a zip");
-    Exception err=null;
-    var t = new System.Threading.Thread(() => { try {
+    File.WriteAllText(Path.Combine(dir,"bad.cdr"), new string('x', 3000));
+    OnUi(() => {
       var f = new CDRViewer.MainForm(); f.Show(); Application.DoEvents();
-      var tv = f.LNPfolderView; TreeNode n = tv.Nodes[1];
-      foreach (var seg in dir.Split(new[]{'/'}, StringSplitOptions.RemoveEmptyEntries)) { n.Expand(); n = n.Nodes.Cast<TreeNode>().First(x => x.Text == seg); }
-      tv.SelectedNode = n;
-      Pump(() => f.lbl_ItemCount.Text.EndsWith(" Items"));
-      Assert.Equal("4 Items", f.lbl_ItemCount.Text);
-      Assert.Equal(4, f.SysCdrDataGridView.Rows.Count);
-      Assert.False(f.SysCdrDataGridView.Columns[3].Visible);
-      Func<string, DataGridViewCell> select = name => f.SysCdrDataGridView.CurrentCell = f.SysCdrDataGridView.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == name).Cells[0];
-      select("d1.cdr"); Pump(() => f.imagePanel.Image.Width == 200 && f.slider.Enabled, 5000);
-      Assert.Equal(new Size(200, 80), f.imagePanel.Image.Size);
-      f.slider.Value = 200; Application.DoEvents();
-      Assert.Equal(4f, f.imagePanel.Zoom, 3);
-      var bad = select("bad.cdr"); Pump(() => !f.slider.Enabled, 5000);
-      Assert.False(f.slider.Enabled);
-      Assert.Equal(Path.Combine(dir, "bad.cdr"), bad.ToolTipText);
+      beforeScan?.Invoke(f);
+      Open(f, dir); Pump(() => f.lbl_ItemCount.Text.EndsWith(" Items"));
+      var preview = Get<System.ComponentModel.BackgroundWorker>(Get<object>(f, "m_ObjMainFrmPresenter"), "m_PreviewBGWorker"); Pump(() => !preview.IsBusy, 5000);
+      body(f, dir);
       f.Dispose();
-    } catch (Exception e) { err = e; } }); t.SetApartmentState(System.Threading.ApartmentState.STA); t.Start(); t.Join();
+    });
+  }
+  // Every test runs on one UI thread, as the program does: the forms' synchronization context posts to the first UI thread.
+  static readonly System.Collections.Concurrent.BlockingCollection<Action> UiWork = StartUi();
+  static System.Collections.Concurrent.BlockingCollection<Action> StartUi() {
+    var q = new System.Collections.Concurrent.BlockingCollection<Action>();
+    var t = new System.Threading.Thread(() => { foreach (var a in q.GetConsumingEnumerable()) a(); }) { IsBackground = true };
+    t.SetApartmentState(System.Threading.ApartmentState.STA); t.Start(); return q;
+  }
+  static void OnUi(Action a) {
+    Exception err = null; var done = new System.Threading.ManualResetEventSlim();
+    UiWork.Add(() => { try { a(); } catch (Exception e) { err = e; } done.Set(); }); done.Wait();
     Assert.Null(err);
+  }
+  static void Open(CDRViewer.MainForm f, string dir) {
+    TreeNode n = f.LNPfolderView.Nodes[1];
+    foreach (var seg in dir.Split(new[]{'/'}, StringSplitOptions.RemoveEmptyEntries)) { n.Expand(); n = n.Nodes.Cast<TreeNode>().First(x => x.Text == seg); }
+    f.LNPfolderView.SelectedNode = n;
+  }
+
+  [Fact] public void FolderScanListsOnlyCdrFilesAndPreviewsTheFirst() {
+    string seenWhileScanning = null;
+    Scanned((f, dir) => {
+      Assert.Equal("Loading...", seenWhileScanning);
+      Assert.Equal("4 Items", f.lbl_ItemCount.Text);
+      Assert.Equal(Path.GetFileName(dir), Get<Label>(f, "lbl_FolderName").Text);
+      var rows = f.SysCdrDataGridView.Rows.Cast<DataGridViewRow>().ToDictionary(r => (string)r.Cells[0].Value, r => (long)r.Cells[1].Value);
+      Assert.Equal(new Dictionary<string, long> { {"d0.cdr",1}, {"d1.cdr",1}, {"d2.cdr",1}, {"bad.cdr",2} }, rows);
+      Assert.False(f.SysCdrDataGridView.Columns[3].Visible);
+      var first = (string)f.SysCdrDataGridView.Rows[0].Cells[0].Value;
+      Assert.Equal("File Name : " + first, Get<Label>(f, "lbl_ImageName").Text);
+      Assert.Equal(Previews[first], f.imagePanel.Image.Size);
+      Assert.Equal(Path.Combine(dir, first), f.SysCdrDataGridView.Rows[0].Cells[0].ToolTipText);
+      // A folder without .cdr files shows no rows, the placeholder picture and a disabled slider.
+      Open(f, Path.Combine(dir, "empty")); Pump(() => f.lbl_ItemCount.Text == "0 Items");
+      Assert.Equal(0, f.SysCdrDataGridView.Rows.Count);
+      Assert.Equal(CDRViewer.Properties.Resources.no_preview_available_new.Size, f.imagePanel.Image.Size);
+      Assert.False(f.slider.Enabled);
+    }, f => f.m_ObjProcessing.Shown += (s, e) => seenWhileScanning = f.lbl_ItemCount.Text);
+  }
+
+  [Fact] public void PreviewShowsTheSelectedFileOrThePlaceholderOrAnAlert() {
+    Scanned((f, dir) => {
+      Select(f, "d1.cdr"); Pump(() => f.imagePanel.Image.Width == 200, 5000);
+      Assert.Equal(new Size(200, 80), f.imagePanel.Image.Size);
+      Assert.Equal("File Name : d1.cdr", Get<Label>(f, "lbl_ImageName").Text);
+      Assert.True(f.slider.Enabled);
+      // No preview inside: the placeholder replaces the picture shown before, and the slider is disabled.
+      Select(f, "bad.cdr"); Pump(() => !f.slider.Enabled, 5000);
+      Assert.Equal(CDRViewer.Properties.Resources.no_preview_available_new.Size, f.imagePanel.Image.Size);
+      Assert.False(f.slider.Enabled);
+      var alerts = Dialogs(() => DialogResult.OK);
+      File.Delete(Path.Combine(dir, "d2.cdr")); Select(f, "d2.cdr"); Pump(() => alerts.Count > 0, 5000);
+      Assert.Equal("PrinoVex CDR Viewer: File not found." + Environment.NewLine + Environment.NewLine + Path.Combine(dir, "d2.cdr"), alerts.Distinct().Single());
+    });
+  }
+
+  [Fact] public void ZoomFollowsSliderWheelAndKeysWithScrollBars() {
+    Scanned((f, dir) => {
+      Select(f, "d0.cdr"); Pump(() => f.imagePanel.Image.Width == 600, 5000);
+      f.slider.Value = 50; Assert.Equal(1f, f.imagePanel.Zoom, 3);
+      f.imagePanel.Focus(); Application.DoEvents();
+      var wheel = Message.Create(f.imagePanel.Handle, 0x020A, (IntPtr)(120 << 16), IntPtr.Zero); f.PreFilterMessage(ref wheel);
+      Assert.Equal(55, f.slider.Value);
+      wheel.WParam = (IntPtr)(-120 << 16); f.PreFilterMessage(ref wheel); f.PreFilterMessage(ref wheel);
+      Assert.Equal(45, f.slider.Value);
+      Key(f, Keys.Control | Keys.Add);
+      Assert.Equal(46, f.slider.Value);
+      Key(f, Keys.Control | Keys.Subtract); Key(f, Keys.Control | Keys.Subtract);
+      Assert.Equal(44, f.slider.Value); Assert.Equal(0.88f, f.imagePanel.Zoom, 3);
+      // At zoom 4 the 600x400 picture is larger than the panel: both bars show and reach its far edge.
+      f.slider.Value = 200; Application.DoEvents();
+      var h = f.imagePanel.hScrollBar1; var v = f.imagePanel.vScrollBar1;
+      Assert.True(h.Visible && v.Visible);
+      Assert.Equal(2400 - (f.imagePanel.ClientSize.Width - v.Width), h.Maximum - h.LargeChange + 1);
+      Assert.Equal(1600 - (f.imagePanel.ClientSize.Height - h.Height), v.Maximum - v.LargeChange + 1);
+    });
+  }
+
+  [Fact] public void ExitAsksFirstAndAboutBoxNamesTheProduct() {
+    Scanned((f, dir) => {
+      var answer = DialogResult.No; var dialogs = Dialogs(() => answer);
+      Get<ToolStripButton>(f, "toolStrip_Exit").PerformClick(); Application.DoEvents();
+      Assert.True(f.Visible);
+      Key(f, Keys.Alt | Keys.A); Pump(() => dialogs.Count == 2, 3000);
+      Assert.Equal("About PrinoVex CDR Viewer: PrinoVex CDR Viewer" + Environment.NewLine + "Version v1.0.0.0" + Environment.NewLine + "http://www.prinovex.com/cdr-viewer.html" + Environment.NewLine + "Copyright (c) " + DateTime.Now.Year + " PrinoVex", dialogs[1]);
+      answer = DialogResult.Yes; Get<ToolStripMenuItem>(f, "exitToolStripMenuItem").PerformClick(); Pump(() => !f.Visible, 3000);
+      Assert.Equal(3, dialogs.Count);
+      Assert.All(new[] { dialogs[0], dialogs[2] }, d => Assert.Equal("PrinoVex CDR Viewer: Are you sure you want to close this application?", d));
+      Assert.False(f.Visible);
+    });
   }
 }
