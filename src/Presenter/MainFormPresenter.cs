@@ -463,6 +463,9 @@ namespace CDRViewer.Presenter
             {                
                 if (!File.Exists(p_Path))
                 {
+                    // Kept as the selected file, so the selection events that the same row raises
+                    // again while the alert is open return early instead of repeating the alert.
+                    CommonMessageClass.SelectedImagePath = p_Path;
                     SysFramework.Tools.SysUtil.ShowAlert(CommonMessageClass.CompanyName, CommonMessageClass.ProductName, "File not found." + Environment.NewLine + Environment.NewLine + p_Path, SysFramework.Tools.Choice.OK, SysFramework.Tools.IconType.INFORMATION);
                     return;
                 } // end if
