@@ -5,13 +5,13 @@ public class MainFormTests {
   static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic|BindingFlags.Instance).GetValue(o);
   static void Key(Form f, Keys keys) => f.GetType().GetMethod("ProcessCmdKey", BindingFlags.NonPublic|BindingFlags.Instance).Invoke(f, new object[] { new Message(), keys });
   static DataGridViewCell Select(CDRViewer.MainForm f, string name) => f.SysCdrDataGridView.CurrentCell = f.SysCdrDataGridView.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == name).Cells[0];
-  // Answers every alert or About box with the given result and keeps "title: text" of each.
-  static List<string> Dialogs(Func<DialogResult> answer) {
+  // Answers every alert or About box with the given result and keeps "title: text" of each, until the form is disposed.
+  static List<string> Dialogs(Form f, Func<DialogResult> answer) {
     var seen = new List<string>(); var t = new Timer { Interval = 100 };
     t.Tick += (s, e) => { foreach (var d in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !(x is CDRViewer.View.Processing)).ToList()) {
       var m = d.GetType().GetField("msgbox_text", BindingFlags.NonPublic|BindingFlags.Instance);
       seen.Add(d.Text + ": " + (m != null ? m.GetValue(d) : string.Join(" ", d.Controls.OfType<Label>().Select(l => l.Text)))); d.DialogResult = answer(); } };
-    t.Start(); return seen;
+    f.Disposed += (s, e) => t.Dispose(); t.Start(); return seen;
   }
   // Makes a folder of three zipped .cdr files with previews (600x400, 200x80, 300x80), a text file, a 3000-byte
   // .cdr that is no zip and an empty sub-folder, opens the form, picks the folder in the tree and runs the body.
@@ -79,9 +79,9 @@ public class MainFormTests {
       Select(f, "bad.cdr"); Pump(() => !f.slider.Enabled, 5000);
       Assert.Equal(CDRViewer.Properties.Resources.no_preview_available_new.Size, f.imagePanel.Image.Size);
       Assert.False(f.slider.Enabled);
-      var alerts = Dialogs(() => DialogResult.OK);
-      File.Delete(Path.Combine(dir, "d2.cdr")); Select(f, "d2.cdr"); Pump(() => alerts.Count > 0, 5000);
-      Assert.Equal("PrinoVex CDR Viewer: File not found." + Environment.NewLine + Environment.NewLine + Path.Combine(dir, "d2.cdr"), alerts.Distinct().Single());
+      var alerts = Dialogs(f, () => DialogResult.OK);
+      File.Delete(Path.Combine(dir, "d2.cdr")); Select(f, "d2.cdr"); Pump(() => alerts.Count > 1, 3000);
+      Assert.Equal(new[] { "PrinoVex CDR Viewer: File not found." + Environment.NewLine + Environment.NewLine + Path.Combine(dir, "d2.cdr") }, alerts);
     });
   }
 
@@ -109,7 +109,7 @@ public class MainFormTests {
 
   [Fact] public void ExitAsksFirstAndAboutBoxNamesTheProduct() {
     Scanned((f, dir) => {
-      var answer = DialogResult.No; var dialogs = Dialogs(() => answer);
+      var answer = DialogResult.No; var dialogs = Dialogs(f, () => answer);
       Get<ToolStripButton>(f, "toolStrip_Exit").PerformClick(); Application.DoEvents();
       Assert.True(f.Visible);
       Key(f, Keys.Alt | Keys.A); Pump(() => dialogs.Count == 2, 3000);
@@ -119,5 +119,24 @@ public class MainFormTests {
       Assert.All(new[] { dialogs[0], dialogs[2] }, d => Assert.Equal("PrinoVex CDR Viewer: Are you sure you want to close this application?", d));
       Assert.False(f.Visible);
     });
+  }
+
+  [Fact] public void StartShowsSplashThenMainWindowAndASecondStartOnlyAlerts() {
+    // Started as the README starts it: through a copy of the runtime named after the program, so that the
+    // copies' process names match as the single-instance check expects.
+    var exe = typeof(CDRViewer.MainForm).Assembly.Location; var runtime = Path.Combine(Path.GetDirectoryName(exe), "CDRViewer");
+    File.Copy("/usr/bin/mono-sgen", runtime, true);
+    Func<string> windows = () => System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xwininfo", "-root -tree") { RedirectStandardOutput = true, UseShellExecute = false }).StandardOutput.ReadToEnd();
+    Func<string, int> count = title => windows().Split('\n').Count(l => l.Contains("\"" + title + "\":"));
+    Action start = () => System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(runtime, "\"" + exe + "\"") { UseShellExecute = false });
+    try {
+      start(); Pump(() => count("Splash") == 1, 30000);
+      var splashSeen = DateTime.Now; Pump(() => count("PrinoVex CDR Viewer v1.0.0.0") == 1, 15000);
+      Assert.InRange((DateTime.Now - splashSeen).TotalSeconds, 4.5, 15);
+      start(); Pump(() => count("PrinoVex CDR Viewer") == 1, 30000);
+      Assert.Equal(1, count("PrinoVex CDR Viewer"));
+      Assert.Equal(1, count("PrinoVex CDR Viewer v1.0.0.0"));
+      Assert.Equal(0, count("Splash"));
+    } finally { foreach (var p in System.Diagnostics.Process.GetProcessesByName("CDRViewer")) p.Kill(); }
   }
 }
