@@ -61,6 +61,10 @@ public class MainFormTests {
       Assert.Equal("File Name : " + first, Get<Label>(f, "lbl_ImageName").Text);
       Assert.Equal(Previews[first], f.imagePanel.Image.Size);
       Assert.Equal(Path.Combine(dir, first), f.SysCdrDataGridView.Rows[0].Cells[0].ToolTipText);
+      // Hovering the Minimize and Maximize labels shows their keys in the form's tool tip.
+      Func<Label, string> hover = l => { typeof(Control).GetMethod("OnMouseHover", BindingFlags.NonPublic|BindingFlags.Instance).Invoke(l, new object[] { EventArgs.Empty }); return Get<Control>(Get<ToolTip>(f, "toolTip"), "tooltip_window").Text; };
+      Assert.Equal("Minimize   (Ctrl,-)", hover(f.label1));
+      Assert.Equal("Maximize   (Ctrl,+)", hover(f.label2));
       // A folder without .cdr files shows no rows, the placeholder picture and a disabled slider.
       Open(f, Path.Combine(dir, "empty")); Pump(() => f.lbl_ItemCount.Text == "0 Items");
       Assert.Equal(0, f.SysCdrDataGridView.Rows.Count);
