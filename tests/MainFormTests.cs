@@ -27,7 +27,7 @@ public class MainFormTests {
       Open(f, dir); Pump(() => f.lbl_ItemCount.Text.EndsWith(" Items"));
       var preview = Get<System.ComponentModel.BackgroundWorker>(Get<object>(f, "m_ObjMainFrmPresenter"), "m_PreviewBGWorker"); Pump(() => !preview.IsBusy, 5000);
       body(f, dir);
-      f.Dispose();
+      f.Dispose(); Directory.Delete(dir, true);
     });
   }
   // Every test runs on one UI thread, as the program does: the forms' synchronization context posts to the first UI thread.
