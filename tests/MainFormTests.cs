@@ -13,12 +13,12 @@ public class MainFormTests {
       seen.Add(d.Text + ": " + (m != null ? m.GetValue(d) : string.Join(" ", d.Controls.OfType<Label>().Select(l => l.Text)))); d.DialogResult = answer(); } };
     f.Disposed += (s, e) => t.Dispose(); t.Start(); return seen;
   }
-  // Makes a folder of three zipped .cdr files with previews (600x400, 200x80, 300x80), a text file, a 3000-byte
-  // .cdr that is no zip and an empty sub-folder, opens the form, picks the folder in the tree and runs the body.
   static readonly Dictionary<string, Size> Previews = new Dictionary<string, Size> { {"d0.cdr", new Size(600, 400)}, {"d1.cdr", new Size(200, 80)}, {"d2.cdr", new Size(300, 80)}, {"bad.cdr", CDRViewer.Properties.Resources.no_preview_available_new.Size} };
+  // Makes a folder of the three zipped .cdr files above with their previews, a text file, a 3000-byte .cdr that is
+  // no zip and an empty sub-folder, opens the form, picks the folder in the tree and runs the body.
   static void Scanned(Action<CDRViewer.MainForm, string> body, Action<CDRViewer.MainForm> beforeScan = null) {
     var dir = Path.Combine(Path.GetTempPath(), "cdrtest" + Guid.NewGuid().ToString("N").Substring(0,6)); Directory.CreateDirectory(Path.Combine(dir, "empty"));
-    for (int i=0;i<3;i++){ using (var z = ZipFile.Open(Path.Combine(dir, "d"+i+".cdr"), ZipArchiveMode.Create)) { var e = z.CreateEntry("previews/thumbnail.png"); using (var s=e.Open()) using (var b=new Bitmap(Previews["d"+i+".cdr"].Width, Previews["d"+i+".cdr"].Height)) b.Save(s, System.Drawing.Imaging.ImageFormat.Png);} }
+    foreach (var p in Previews.Where(p => p.Key != "bad.cdr")) { using (var z = ZipFile.Open(Path.Combine(dir, p.Key), ZipArchiveMode.Create)) { var e = z.CreateEntry("previews/thumbnail.png"); using (var s=e.Open()) using (var b=new Bitmap(p.Value.Width, p.Value.Height)) b.Save(s, System.Drawing.Imaging.ImageFormat.Png);} }
     File.WriteAllText(Path.Combine(dir,"x.txt"),"no");
     File.WriteAllText(Path.Combine(dir,"bad.cdr"), new string('x', 3000));
     OnUi(() => {
