@@ -17,7 +17,7 @@ namespace CDRViewer
         [STAThread]
         static void Main(string[] args)
         {
-            // Any exception ends start-up without a message or log entry.
+            // Any exception ends start-up; it is written to the error log.
             try
             {
                 Application.EnableVisualStyles();
@@ -35,9 +35,14 @@ namespace CDRViewer
                     {
                         Splash splash = new Splash();
                         splash.Show();
-                        // Blocks the UI thread, so the splash stays up for 5 seconds without
-                        // repainting.
-                        System.Threading.Thread.Sleep(5000);
+                        // The splash stays up for 5 seconds while its messages are handled, so it
+                        // paints and responds.
+                        Stopwatch splashTime = Stopwatch.StartNew();
+                        while (splashTime.ElapsedMilliseconds < 5000)
+                        {
+                            Application.DoEvents();
+                            System.Threading.Thread.Sleep(10);
+                        }
                         splash.Close();
                         Application.Run(new MainForm());
                     }
@@ -49,7 +54,7 @@ namespace CDRViewer
                     processInfo.Verb = "runas";
                     processInfo.Arguments = "false";
                     // If the user declines elevation, Process.Start throws and the outer catch
-                    // ends the program silently.
+                    // ends the program after logging it.
                     Process.Start(processInfo);
                 }
                 else
@@ -65,15 +70,21 @@ namespace CDRViewer
                     {
                         Splash splash = new Splash();
                         splash.Show();
-                        System.Threading.Thread.Sleep(5000);
+                        Stopwatch splashTime = Stopwatch.StartNew();
+                        while (splashTime.ElapsedMilliseconds < 5000)
+                        {
+                            Application.DoEvents();
+                            System.Threading.Thread.Sleep(10);
+                        }
                         splash.Close();
                         Application.Run(new MainForm());
                     }
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                CommonMessageClass.ObjLogger.LogError("Program", "Main() ", ex);
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]

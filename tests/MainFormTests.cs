@@ -130,12 +130,19 @@ public class MainFormTests {
     // copies' process names match as the single-instance check expects.
     var exe = typeof(CDRViewer.MainForm).Assembly.Location; var runtime = Path.Combine(Path.GetDirectoryName(exe), "CDRViewer");
     File.Copy("/usr/bin/mono-sgen", runtime, true);
-    Func<string> windows = () => System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xwininfo", "-root -tree") { RedirectStandardOutput = true, UseShellExecute = false }).StandardOutput.ReadToEnd();
-    Func<string, int> count = title => windows().Split('\n').Count(l => l.Contains("\"" + title + "\":"));
+    Func<string, string> xwininfo = args => System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xwininfo", args) { RedirectStandardOutput = true, UseShellExecute = false }).StandardOutput.ReadToEnd();
+    Func<string, int> count = title => xwininfo("-root -tree").Split('\n').Count(l => l.Contains("\"" + title + "\":"));
+    // The splash has painted once the middle of its window on screen is no longer black.
+    Func<bool> splashPainted = () => {
+      var info = xwininfo("-name Splash"); Func<string, int> v = key => int.Parse(System.Text.RegularExpressions.Regex.Match(info, key + @":\s+(\d+)").Groups[1].Value);
+      using (var b = new Bitmap(1, 1)) using (var g = Graphics.FromImage(b)) {
+        g.CopyFromScreen(v("Absolute upper-left X") + v("Width") / 2, v("Absolute upper-left Y") + v("Height") / 2, 0, 0, new Size(1, 1));
+        return b.GetPixel(0, 0).ToArgb() != Color.Black.ToArgb(); } };
     Action start = () => System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(runtime, "\"" + exe + "\"") { UseShellExecute = false });
     try {
       start(); Pump(() => count("Splash") == 1, 30000);
-      var splashSeen = DateTime.Now; Pump(() => count("PrinoVex CDR Viewer v1.0.0.0") == 1, 15000);
+      var splashSeen = DateTime.Now; Pump(splashPainted, 3000); Assert.True(splashPainted());
+      Pump(() => count("PrinoVex CDR Viewer v1.0.0.0") == 1, 15000);
       Assert.InRange((DateTime.Now - splashSeen).TotalSeconds, 4.5, 15);
       start(); Pump(() => count("PrinoVex CDR Viewer") == 1, 30000);
       Assert.Equal(1, count("PrinoVex CDR Viewer"));
