@@ -169,14 +169,15 @@ namespace CDRViewer
             {
                 try
                 {
-                    // The stream lives only for this block, and the image is built with validation
-                    // off from the bytes the presenter supplies.
+                    // The stream lives only for this block, so the image read from it with validation
+                    // off is copied into a bitmap that does not need the stream.
                     using (MemoryStream msThis = new MemoryStream(p_ImageBytes))
+                    using (Image streamImage = Image.FromStream(msThis, true, false))
                     {
                         // The old image is taken off the panel first so the panel never draws a
                         // half-replaced image.
                         imagePanel.Image = null;
-                        imagePanel.Image = (Bitmap)Image.FromStream(msThis, true, false);
+                        imagePanel.Image = new Bitmap(streamImage);
                         imagePanel.Zoom = 1f;
                         imagePanel.Invalidate();
 
@@ -415,7 +416,7 @@ namespace CDRViewer
                             {
                                 if (slider.Enabled)
                                 {
-                                    // A single key press moves the zoom by one slider step (0.02
+                                    // A single key press moves the zoom by one slider step (0.01
                                     // zoom); the wheel moves it by five.
                                     slider.Value += 1;
                                 }
@@ -702,8 +703,8 @@ namespace CDRViewer
                 }
                 else
                 {
-                    // A form that has been closed cannot be shown again, so a new instance is
-                    // created for the next scan.
+                    // The closed form is released and a new instance is created for the next
+                    // scan.
                     m_ObjProcessing.Close();
                     m_ObjProcessing = new Processing();
                     Application.DoEvents();
@@ -1002,9 +1003,8 @@ namespace CDRViewer
             try
             {
                 // The slider runs from 10 to 200 with 100 as its reset value, so the zoom factor
-                // runs from 0.2 to 4.0 and a reset gives 2.0; for example a slider value of 50
-                // gives 50 * 0.02 = 1.0.
-                imagePanel.Zoom = (slider.Value) * 0.02f;
+                // runs from 0.1 to 2.0 and a reset gives 1.0, the zoom a new preview starts at.
+                imagePanel.Zoom = (slider.Value) * 0.01f;
                 Application.DoEvents();
 
             }
@@ -1177,14 +1177,15 @@ namespace CDRViewer
                 if (slider.Enabled)
                 {
                     // A positive WParam here means the wheel turned away from the user, which
-                    // zooms in by 5 slider steps; any other value zooms out by 5.
+                    // zooms in by 5 slider steps; any other value zooms out by 5, never past the
+                    // slider's ends.
                     if (0 < m.WParam.ToInt32())
                     {
-                        slider.Value = slider.Value + 5;
+                        slider.Value = Math.Min(slider.Value + 5, slider.Maximum);
                     }
                     else
                     {
-                        slider.Value = slider.Value - 5;
+                        slider.Value = Math.Max(slider.Value - 5, slider.Minimum);
                     }
                 }
                 Application.DoEvents();
@@ -1245,9 +1246,9 @@ namespace CDRViewer
         {
             try
             {
-                // The full path from column 3 of the table becomes the tool tip of the name cell;
-                // this assumes grid rows and table rows share the same index.
-                SysCdrDataGridView[0, e.RowIndex].ToolTipText = m_SrcFilesDT.Rows[e.RowIndex][3].ToString();
+                // The full path from column 3 of the same grid row becomes the tool tip of the
+                // name cell, so it still matches after the grid is sorted.
+                SysCdrDataGridView[0, e.RowIndex].ToolTipText = SysCdrDataGridView[3, e.RowIndex].Value.ToString();
             }
             catch (Exception ex)
             {

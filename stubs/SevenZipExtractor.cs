@@ -11,7 +11,7 @@ namespace SevenZip
         Zip
     }
 
-    public class SevenZipExtractor
+    public class SevenZipExtractor : IDisposable
     {
         private readonly string m_ArchivePath;
 
@@ -42,6 +42,11 @@ namespace SevenZip
                 }
             }
             throw new ArgumentException("The archive has no entry " + fileName + ": " + m_ArchivePath);
+        }
+
+        /// <summary>Each extraction opens and closes the archive itself, so nothing is left to release.</summary>
+        public void Dispose()
+        {
         }
     }
 }

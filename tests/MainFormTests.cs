@@ -92,7 +92,7 @@ public class MainFormTests {
   [Fact] public void ZoomFollowsSliderWheelAndKeysWithScrollBars() {
     Scanned((f, dir) => {
       Select(f, "d0.cdr"); Pump(() => f.imagePanel.Image.Width == 600, 5000);
-      f.slider.Value = 50; Assert.Equal(1f, f.imagePanel.Zoom, 3);
+      Assert.Equal(1f, f.imagePanel.Zoom, 3); f.slider.Value = 50; Assert.Equal(0.5f, f.imagePanel.Zoom, 3);
       f.imagePanel.Focus(); Application.DoEvents();
       var wheel = Message.Create(f.imagePanel.Handle, 0x020A, (IntPtr)(120 << 16), IntPtr.Zero); f.PreFilterMessage(ref wheel);
       Assert.Equal(55, f.slider.Value);
@@ -101,13 +101,13 @@ public class MainFormTests {
       Key(f, Keys.Control | Keys.Add);
       Assert.Equal(46, f.slider.Value);
       Key(f, Keys.Control | Keys.Subtract); Key(f, Keys.Control | Keys.Subtract);
-      Assert.Equal(44, f.slider.Value); Assert.Equal(0.88f, f.imagePanel.Zoom, 3);
-      // At zoom 4 the 600x400 picture is larger than the panel: both bars show and reach its far edge.
+      Assert.Equal(44, f.slider.Value); Assert.Equal(0.44f, f.imagePanel.Zoom, 3);
+      // At zoom 2 the 600x400 picture is larger than the panel: both bars show and reach its far edge.
       f.slider.Value = 200; Application.DoEvents();
       var h = f.imagePanel.hScrollBar1; var v = f.imagePanel.vScrollBar1;
       Assert.True(h.Visible && v.Visible);
-      Assert.Equal(2400 - (f.imagePanel.ClientSize.Width - v.Width), h.Maximum - h.LargeChange + 1);
-      Assert.Equal(1600 - (f.imagePanel.ClientSize.Height - h.Height), v.Maximum - v.LargeChange + 1);
+      Assert.Equal(1200 - (f.imagePanel.ClientSize.Width - v.Width), h.Maximum - h.LargeChange + 1);
+      Assert.Equal(800 - (f.imagePanel.ClientSize.Height - h.Height), v.Maximum - v.LargeChange + 1);
     });
   }
 

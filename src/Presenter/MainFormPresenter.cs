@@ -217,6 +217,9 @@ namespace CDRViewer.Presenter
                 try
                 {
                     GC.Collect();
+                    // The extractor is released so that the archive file is not held open.
+                    if (Extractor != null)
+                        Extractor.Dispose();
                     Extractor = null;
                     // m is still null if the extractor failed before the stream was created, so
                     // Close gets its own try.
