@@ -703,8 +703,8 @@ namespace CDRViewer
                 }
                 else
                 {
-                    // The closed form is released and a new instance is created for the next
-                    // scan.
+                    // A form that has been closed cannot be shown again, so a new instance is
+                    // created for the next scan.
                     m_ObjProcessing.Close();
                     m_ObjProcessing = new Processing();
                     Application.DoEvents();
