@@ -92,14 +92,14 @@ namespace CDRViewer
 
                
 
-                ((DataGridView)SysCdrDataGridView).Columns[0].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
-                ((DataGridView)SysCdrDataGridView).Columns[1].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
-                ((DataGridView)SysCdrDataGridView).Columns[2].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
-                ((DataGridView)SysCdrDataGridView).ScrollBars = ScrollBars.None;
+                SysCdrDataGridView.Columns[0].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
+                SysCdrDataGridView.Columns[1].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
+                SysCdrDataGridView.Columns[2].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
+                SysCdrDataGridView.ScrollBars = ScrollBars.None;
 
 
-                ((DataGridView)SysCdrDataGridView).Columns[1].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                ((DataGridView)SysCdrDataGridView).Columns[2].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                SysCdrDataGridView.Columns[1].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                SysCdrDataGridView.Columns[2].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 
 
                 // Rows are shown 100 at a time through the grid's paging.
@@ -147,9 +147,9 @@ namespace CDRViewer
                 #endregion
 
 
-                ((DataGridView)SysCdrDataGridView).Columns[0].FillWeight = 70f;
-                ((DataGridView)SysCdrDataGridView).Columns[1].FillWeight = 10f;
-                ((DataGridView)SysCdrDataGridView).Columns[2].FillWeight = 20f;
+                SysCdrDataGridView.Columns[0].FillWeight = 70f;
+                SysCdrDataGridView.Columns[1].FillWeight = 10f;
+                SysCdrDataGridView.Columns[2].FillWeight = 20f;
 
             }
             catch (Exception Ex)
@@ -537,11 +537,11 @@ namespace CDRViewer
                     SysCdrDataGridView.ScrollBars = ScrollBars.None;
 
                     SysCdrDataGridView.Refresh();
-                    if (((DataGridView)SysCdrDataGridView).Rows.Count > 0)
+                    if (SysCdrDataGridView.Rows.Count > 0)
                     {
-                        ((DataGridView)SysCdrDataGridView).Rows.Clear();
+                        SysCdrDataGridView.Rows.Clear();
                     }
-                    ((DataGridView)SysCdrDataGridView).Columns[3].Visible = false;
+                    SysCdrDataGridView.Columns[3].Visible = false;
                 
                     Application.DoEvents();
                     // The selected folder path is passed as the worker argument and read back in
@@ -755,9 +755,9 @@ namespace CDRViewer
                 {
                     try
                     {
-                        ((DataGridView)SysCdrDataGridView).DataSource = m_SrcFilesDT;
+                        SysCdrDataGridView.DataSource = m_SrcFilesDT;
 
-                        ((DataGridView)SysCdrDataGridView).Columns[3].Visible = false;
+                        SysCdrDataGridView.Columns[3].Visible = false;
                     }
                     catch (Exception ex)
                     {
@@ -766,21 +766,21 @@ namespace CDRViewer
                     // Column weights, alignment and header fonts must be applied again after
                     // binding because the columns were recreated; weights 70/10/20 split the width
                     // between name, size and date.
-                    if (((DataGridView)SysCdrDataGridView).Columns.Count > 0)
+                    if (SysCdrDataGridView.Columns.Count > 0)
                     {
-                        ((DataGridView)SysCdrDataGridView).Columns[0].FillWeight = 70f;
-                        ((DataGridView)SysCdrDataGridView).Columns[1].FillWeight = 10f;
-                        ((DataGridView)SysCdrDataGridView).Columns[2].FillWeight = 20f;
+                        SysCdrDataGridView.Columns[0].FillWeight = 70f;
+                        SysCdrDataGridView.Columns[1].FillWeight = 10f;
+                        SysCdrDataGridView.Columns[2].FillWeight = 20f;
 
 
-                        ((DataGridView)SysCdrDataGridView).Columns[1].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                        ((DataGridView)SysCdrDataGridView).Columns[2].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                        SysCdrDataGridView.Columns[1].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                        SysCdrDataGridView.Columns[2].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 
-                        ((DataGridView)SysCdrDataGridView).Columns[0].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
-                        ((DataGridView)SysCdrDataGridView).Columns[1].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
-                        ((DataGridView)SysCdrDataGridView).Columns[2].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
+                        SysCdrDataGridView.Columns[0].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
+                        SysCdrDataGridView.Columns[1].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
+                        SysCdrDataGridView.Columns[2].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
                         
-                        ((DataGridView)SysCdrDataGridView).ScrollBars = ScrollBars.Vertical;
+                        SysCdrDataGridView.ScrollBars = ScrollBars.Vertical;
                     }
                     SysCdrDataGridView.Invalidate();
                     SysCdrDataGridView.Update();
@@ -914,7 +914,7 @@ namespace CDRViewer
             {
                 // Clicking the file already shown does nothing; column 3 holds the full path,
                 // which is the key for the preview.
-                if ((CommonMessageClass.SelectedImagePath != null) && (CommonMessageClass.SelectedImagePath.Equals(((DataGridView)SysCdrDataGridView).Rows[p_RowIndex].Cells[3].Value.ToString())))
+                if ((CommonMessageClass.SelectedImagePath != null) && (CommonMessageClass.SelectedImagePath.Equals(SysCdrDataGridView.Rows[p_RowIndex].Cells[3].Value.ToString())))
                 {
                     return;
                 }
@@ -922,14 +922,14 @@ namespace CDRViewer
                 // same zoom.
                 slider.Value = 100;
                 CommonMessageClass.SliderMarker = 0;
-                m_ObjMainFrmPresenter.PreviewClickedFile(((DataGridView)SysCdrDataGridView).Rows[p_RowIndex].Cells[3].Value.ToString());
-                ((DataGridView)SysCdrDataGridView).Rows[p_RowIndex].Selected = true;
+                m_ObjMainFrmPresenter.PreviewClickedFile(SysCdrDataGridView.Rows[p_RowIndex].Cells[3].Value.ToString());
+                SysCdrDataGridView.Rows[p_RowIndex].Selected = true;
 
                 DataGridViewCellStyle cStyle = new DataGridViewCellStyle();
                 cStyle.SelectionBackColor = SystemColors.Highlight;
-                ((DataGridView)SysCdrDataGridView).Rows[p_RowIndex].DefaultCellStyle = cStyle;
+                SysCdrDataGridView.Rows[p_RowIndex].DefaultCellStyle = cStyle;
 
-                SetImageName(Path.GetFileName(((DataGridView)SysCdrDataGridView).Rows[p_RowIndex].Cells[0].Value.ToString()));
+                SetImageName(Path.GetFileName(SysCdrDataGridView.Rows[p_RowIndex].Cells[0].Value.ToString()));
                 Application.DoEvents();
             }
             catch (Exception ex)
@@ -1269,7 +1269,7 @@ namespace CDRViewer
                 {
                     // The tool tip is taken from the grid's hidden path cell; header rows (index
                     // -1) are skipped.
-                    SysCdrDataGridView[0, e.RowIndex].ToolTipText = ((DataGridView)SysCdrDataGridView).Rows[e.RowIndex].Cells[3].Value.ToString();
+                    SysCdrDataGridView[0, e.RowIndex].ToolTipText = SysCdrDataGridView.Rows[e.RowIndex].Cells[3].Value.ToString();
                 }
             }
             catch (Exception ex)
@@ -1293,9 +1293,9 @@ namespace CDRViewer
                 {
                     return;
                 }
-                if (((DataGridView)SysCdrDataGridView).CurrentRow != null)
+                if (SysCdrDataGridView.CurrentRow != null)
                 {
-                    int CurrentRowIndex = ((DataGridView)SysCdrDataGridView).CurrentRow.Index;
+                    int CurrentRowIndex = SysCdrDataGridView.CurrentRow.Index;
 
                     ExcuteSelection(CurrentRowIndex);
                 }
