@@ -69,8 +69,8 @@ namespace CDRViewer
 
                 #region ::: Column ::
 
-                // Column order is relied on by index elsewhere: 0 name, 1 size, 2 date, 3 full
-                // path, and index 3 is the hidden preview key.
+                // The columns are added in the order of CommonMessageClass.FileFormats, whose
+                // values index them elsewhere; the full path is the hidden preview key.
                 m_SrcFilesDT.Columns.Add("CDR File Name", typeof(string));
                 m_SrcFilesDT.Columns.Add("Size (KB)", typeof(Int64));
                 m_SrcFilesDT.Columns.Add("Date", typeof(DateTime));
@@ -87,19 +87,19 @@ namespace CDRViewer
                 SysCdrDataGridView.ColumnHeadersVisible = true;
                 SysCdrDataGridView.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.TopCenter;
                 // The path column is kept for lookups but never shown.
-                SysCdrDataGridView.Columns[3].Visible = false;
+                SysCdrDataGridView.Columns[(int)CommonMessageClass.FileFormats.FILE_PATH].Visible = false;
                 Application.DoEvents();
 
                
 
-                SysCdrDataGridView.Columns[0].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
-                SysCdrDataGridView.Columns[1].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
-                SysCdrDataGridView.Columns[2].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
+                SysCdrDataGridView.Columns[(int)CommonMessageClass.FileFormats.FILE_NAME].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
+                SysCdrDataGridView.Columns[(int)CommonMessageClass.FileFormats.SIZE_IN_KB].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
+                SysCdrDataGridView.Columns[(int)CommonMessageClass.FileFormats.CREATED_DATE].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
                 SysCdrDataGridView.ScrollBars = ScrollBars.None;
 
 
-                SysCdrDataGridView.Columns[1].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                SysCdrDataGridView.Columns[2].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                SysCdrDataGridView.Columns[(int)CommonMessageClass.FileFormats.SIZE_IN_KB].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                SysCdrDataGridView.Columns[(int)CommonMessageClass.FileFormats.CREATED_DATE].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 
 
                 // Rows are shown 100 at a time through the grid's paging.
@@ -147,9 +147,9 @@ namespace CDRViewer
                 #endregion
 
 
-                SysCdrDataGridView.Columns[0].FillWeight = 70f;
-                SysCdrDataGridView.Columns[1].FillWeight = 10f;
-                SysCdrDataGridView.Columns[2].FillWeight = 20f;
+                SysCdrDataGridView.Columns[(int)CommonMessageClass.FileFormats.FILE_NAME].FillWeight = 70f;
+                SysCdrDataGridView.Columns[(int)CommonMessageClass.FileFormats.SIZE_IN_KB].FillWeight = 10f;
+                SysCdrDataGridView.Columns[(int)CommonMessageClass.FileFormats.CREATED_DATE].FillWeight = 20f;
 
             }
             catch (Exception Ex)
@@ -541,7 +541,7 @@ namespace CDRViewer
                     {
                         SysCdrDataGridView.Rows.Clear();
                     }
-                    SysCdrDataGridView.Columns[3].Visible = false;
+                    SysCdrDataGridView.Columns[(int)CommonMessageClass.FileFormats.FILE_PATH].Visible = false;
                 
                     Application.DoEvents();
                     // The selected folder path is passed as the worker argument and read back in
@@ -757,7 +757,7 @@ namespace CDRViewer
                     {
                         SysCdrDataGridView.DataSource = m_SrcFilesDT;
 
-                        SysCdrDataGridView.Columns[3].Visible = false;
+                        SysCdrDataGridView.Columns[(int)CommonMessageClass.FileFormats.FILE_PATH].Visible = false;
                     }
                     catch (Exception ex)
                     {
@@ -768,17 +768,17 @@ namespace CDRViewer
                     // between name, size and date.
                     if (SysCdrDataGridView.Columns.Count > 0)
                     {
-                        SysCdrDataGridView.Columns[0].FillWeight = 70f;
-                        SysCdrDataGridView.Columns[1].FillWeight = 10f;
-                        SysCdrDataGridView.Columns[2].FillWeight = 20f;
+                        SysCdrDataGridView.Columns[(int)CommonMessageClass.FileFormats.FILE_NAME].FillWeight = 70f;
+                        SysCdrDataGridView.Columns[(int)CommonMessageClass.FileFormats.SIZE_IN_KB].FillWeight = 10f;
+                        SysCdrDataGridView.Columns[(int)CommonMessageClass.FileFormats.CREATED_DATE].FillWeight = 20f;
 
 
-                        SysCdrDataGridView.Columns[1].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                        SysCdrDataGridView.Columns[2].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                        SysCdrDataGridView.Columns[(int)CommonMessageClass.FileFormats.SIZE_IN_KB].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                        SysCdrDataGridView.Columns[(int)CommonMessageClass.FileFormats.CREATED_DATE].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 
-                        SysCdrDataGridView.Columns[0].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
-                        SysCdrDataGridView.Columns[1].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
-                        SysCdrDataGridView.Columns[2].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
+                        SysCdrDataGridView.Columns[(int)CommonMessageClass.FileFormats.FILE_NAME].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
+                        SysCdrDataGridView.Columns[(int)CommonMessageClass.FileFormats.SIZE_IN_KB].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
+                        SysCdrDataGridView.Columns[(int)CommonMessageClass.FileFormats.CREATED_DATE].HeaderCell.Style.Font = new Font("Tahoma", 8.75f, FontStyle.Bold);
                         
                         SysCdrDataGridView.ScrollBars = ScrollBars.Vertical;
                     }
@@ -912,9 +912,9 @@ namespace CDRViewer
         {
             try
             {
-                // Clicking the file already shown does nothing; column 3 holds the full path,
+                // Clicking the file already shown does nothing; the path column holds the full path,
                 // which is the key for the preview.
-                if ((CommonMessageClass.SelectedImagePath != null) && (CommonMessageClass.SelectedImagePath.Equals(SysCdrDataGridView.Rows[p_RowIndex].Cells[3].Value.ToString())))
+                if ((CommonMessageClass.SelectedImagePath != null) && (CommonMessageClass.SelectedImagePath.Equals(SysCdrDataGridView.Rows[p_RowIndex].Cells[(int)CommonMessageClass.FileFormats.FILE_PATH].Value.ToString())))
                 {
                     return;
                 }
@@ -922,14 +922,14 @@ namespace CDRViewer
                 // same zoom.
                 slider.Value = 100;
                 CommonMessageClass.SliderMarker = 0;
-                m_ObjMainFrmPresenter.PreviewClickedFile(SysCdrDataGridView.Rows[p_RowIndex].Cells[3].Value.ToString());
+                m_ObjMainFrmPresenter.PreviewClickedFile(SysCdrDataGridView.Rows[p_RowIndex].Cells[(int)CommonMessageClass.FileFormats.FILE_PATH].Value.ToString());
                 SysCdrDataGridView.Rows[p_RowIndex].Selected = true;
 
                 DataGridViewCellStyle cStyle = new DataGridViewCellStyle();
                 cStyle.SelectionBackColor = SystemColors.Highlight;
                 SysCdrDataGridView.Rows[p_RowIndex].DefaultCellStyle = cStyle;
 
-                SetImageName(Path.GetFileName(SysCdrDataGridView.Rows[p_RowIndex].Cells[0].Value.ToString()));
+                SetImageName(Path.GetFileName(SysCdrDataGridView.Rows[p_RowIndex].Cells[(int)CommonMessageClass.FileFormats.FILE_NAME].Value.ToString()));
                 Application.DoEvents();
             }
             catch (Exception ex)
@@ -1246,9 +1246,9 @@ namespace CDRViewer
         {
             try
             {
-                // The full path from column 3 of the same grid row becomes the tool tip of the
+                // The full path from the path column of the same grid row becomes the tool tip of the
                 // name cell, so it still matches after the grid is sorted.
-                SysCdrDataGridView[0, e.RowIndex].ToolTipText = SysCdrDataGridView[3, e.RowIndex].Value.ToString();
+                SysCdrDataGridView[(int)CommonMessageClass.FileFormats.FILE_NAME, e.RowIndex].ToolTipText = SysCdrDataGridView[(int)CommonMessageClass.FileFormats.FILE_PATH, e.RowIndex].Value.ToString();
             }
             catch (Exception ex)
             {
@@ -1269,7 +1269,7 @@ namespace CDRViewer
                 {
                     // The tool tip is taken from the grid's hidden path cell; header rows (index
                     // -1) are skipped.
-                    SysCdrDataGridView[0, e.RowIndex].ToolTipText = SysCdrDataGridView.Rows[e.RowIndex].Cells[3].Value.ToString();
+                    SysCdrDataGridView[(int)CommonMessageClass.FileFormats.FILE_NAME, e.RowIndex].ToolTipText = SysCdrDataGridView.Rows[e.RowIndex].Cells[(int)CommonMessageClass.FileFormats.FILE_PATH].Value.ToString();
                 }
             }
             catch (Exception ex)
