@@ -361,8 +361,6 @@ namespace CDRViewer
             string strCommand = null;
             try
             {
-                strCommand = null;
-
                 // The refresh flag is set on every key press, F5 or not, before the shortcut
                 // lookup; objviewe_AfterSelect reads it.
                 if (keyData == Keys.F5)
@@ -571,8 +569,7 @@ namespace CDRViewer
                 // The file count is reset before each scan, and SetItemCount later shows it as the
                 // number of items.
                 m_ObjMainFrmPresenter.FileCount = 0;
-                 String FilePathname = (string)e.Argument;
-                m_ObjMainFrmPresenter.GetCDRFiles(FilePathname, ref bgWorker);
+                m_ObjMainFrmPresenter.GetCDRFiles((string)e.Argument, ref bgWorker);
 
                 // The worker waits, checking every 200 ms, until the presenter's ThreadCounter
                 // drops to zero, so RunWorkerCompleted only fires after every reader thread has
@@ -1295,9 +1292,7 @@ namespace CDRViewer
                 }
                 if (SysCdrDataGridView.CurrentRow != null)
                 {
-                    int CurrentRowIndex = SysCdrDataGridView.CurrentRow.Index;
-
-                    ExcuteSelection(CurrentRowIndex);
+                    ExcuteSelection(SysCdrDataGridView.CurrentRow.Index);
                 }
             }
             catch (Exception ex)

@@ -114,8 +114,7 @@ namespace CDRViewer
                 // The count includes this process, so more than one match means another copy runs;
                 // matching is by process name only, so any process sharing the executable name
                 // also counts.
-                var proseccename = Process.GetCurrentProcess().ProcessName;
-                Process[] running = Process.GetProcessesByName(proseccename);
+                Process[] running = Process.GetProcessesByName(Process.GetCurrentProcess().ProcessName);
                 if (running.Length > 1)
                 {
                     Alreadyexist = true;
@@ -134,8 +133,7 @@ namespace CDRViewer
             {
                 try
                 {
-                    string Messagege = CommonMessageClass.CompanyName+" "+CommonMessageClass.ProductName;
-                    SysUtil.ShowAlert( Messagege, "Another instance of application is already running.", Choice.YesNo, IconType.Warning);
+                    SysUtil.ShowAlert(CommonMessageClass.CompanyName + " " + CommonMessageClass.ProductName, "Another instance of application is already running.", Choice.YesNo, IconType.Warning);
                 }
                 catch (Exception e)
                 {

@@ -196,8 +196,6 @@ namespace CDRViewer.Presenter
                     // archive. A file without that entry throws, which leaves e.Result null.
                     Extractor.ExtractFile("Preview", m);
 
-                    imgBytes = new byte[m.Length];
-
                     imgBytes = m.ToArray();
 
                     // A new Guid for each preview keeps temp names from colliding. The completion
