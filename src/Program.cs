@@ -35,14 +35,7 @@ namespace CDRViewer
                     {
                         Splash splash = new Splash();
                         splash.Show();
-                        // The splash stays up for 5 seconds while its messages are handled, so it
-                        // paints and responds.
-                        Stopwatch splashTime = Stopwatch.StartNew();
-                        while (splashTime.ElapsedMilliseconds < 5000)
-                        {
-                            Application.DoEvents();
-                            System.Threading.Thread.Sleep(10);
-                        }
+                        HandleMessagesFor(5000);
                         splash.Close();
                         Application.Run(new MainForm());
                     }
@@ -70,12 +63,7 @@ namespace CDRViewer
                     {
                         Splash splash = new Splash();
                         splash.Show();
-                        Stopwatch splashTime = Stopwatch.StartNew();
-                        while (splashTime.ElapsedMilliseconds < 5000)
-                        {
-                            Application.DoEvents();
-                            System.Threading.Thread.Sleep(10);
-                        }
+                        HandleMessagesFor(5000);
                         splash.Close();
                         Application.Run(new MainForm());
                     }
@@ -85,6 +73,19 @@ namespace CDRViewer
             catch (Exception ex)
             {
                 CommonMessageClass.ObjLogger.LogError("Program", "Main() ", ex);
+            }
+        }
+        /// <summary>
+        /// Keeps the shown splash up for the given time while its messages are handled, so it
+        /// paints and responds.
+        /// </summary>
+        private static void HandleMessagesFor(int milliseconds)
+        {
+            Stopwatch elapsed = Stopwatch.StartNew();
+            while (elapsed.ElapsedMilliseconds < milliseconds)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
